@@ -6,6 +6,7 @@ internal sealed class _SmallBasicProgram
     private static Microsoft.SmallBasic.Library.Primitive circleY;
     private static Microsoft.SmallBasic.Library.Primitive triangle;
 
+    internal static void Main() => _Main();
 
     internal static void _Main()
     {
