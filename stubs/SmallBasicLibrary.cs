@@ -112,7 +112,7 @@ namespace Microsoft.SmallBasic.Library
     {
         public static void Delay(Primitive milliseconds)
         {
-            Thread.Sleep(TimeSpan.FromMilliseconds(double.Parse(milliseconds.ToString(), CultureInfo.InvariantCulture)));
+            Thread.Sleep((int)double.Parse(milliseconds.ToString(), CultureInfo.InvariantCulture));
         }
     }
 
