@@ -87,7 +87,7 @@ namespace Microsoft.SmallBasic.Library
 
         internal static string Call(string method, params Primitive[] args)
         {
-            return method + "(" + string.Join(", ", (object[])args) + ")";
+            return method + "(" + string.Join(", ", args) + ")";
         }
     }
 
